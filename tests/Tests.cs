@@ -25,4 +25,13 @@ public class Tests
 		follow.LateUpdate();
 		Assert.Equal("(1.00, 2.00, 3.00)", follow.transform.position.ToString());
 	}
+
+	[Fact]
+	public void ButtonPressReachesTheAdNetwork() {
+		GameObject ads = new GameObject();
+		AdNetwork network = ads.AddComponent<AdNetwork>();
+		ads.AddComponent<AdInitializerJS>().Start();
+		new GameObject().AddComponent<AdCallingTestJS>().ShowGameFaillScreenAdd();
+		Assert.Equal("GameFaillScreen", network.lastShown);
+	}
 }
