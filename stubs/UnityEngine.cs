@@ -115,8 +115,10 @@ namespace UnityEngine
 			bool received = false;
 			foreach (Component component in components) {
 				MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				method?.Invoke(component, null);
-				received |= method != null;
+				if (method != null) {
+					method.Invoke(component, null);
+					received = true;
+				}
 			}
 			if (!received)
 				Debug.LogError($"SendMessage {methodName} has no receiver!");
